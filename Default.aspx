@@ -1,7 +1,7 @@
 <%@ Page Language="C#" %>
 <%@ Register TagPrefix="asp" Namespace="ASP" Assembly="ASC.Web.Studio" %>
-<%@ Register TagPrefix="uc" TagName="InviteLink" Src="~/002_ASCWebStudioUserControlsCommonIn/src/InviteLink.ascx" %>
-<%@ Register TagPrefix="uc" TagName="UserForum" Src="~/003_ASCWebStudioUserControlsCommonUs/src/UserForum.ascx" %>
+<%@ Register TagPrefix="uc" TagName="InviteLink" Src="~/ASC.Web.Studio/UserControls/Common/InviteLink/InviteLink.ascx" %>
+<%@ Register TagPrefix="uc" TagName="UserForum" Src="~/ASC.Web.Studio/UserControls/Common/UserForum/UserForum.ascx" %>
 <script runat="server">
     protected void Page_Load(object sender, EventArgs e)
     {
